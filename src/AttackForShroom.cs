@@ -25,9 +25,9 @@ namespace VelvoTro
         {
             // Counts only the owner's side, since GetSlots(true) gives the player's slots. Slots
             // without a card are dropped. Two mushrooms there give attack 2, and none gives 0.
-            int mushroomCount = (from cardSlot in Singleton<BoardManager>.Instance.GetSlots(!base.PlayableCard.OpponentCard)
+            int mushroomCount = (from cardSlot in Singleton<BoardManager>.Instance.GetSlots(!PlayableCard.OpponentCard)
                            where cardSlot.Card
-                           select cardSlot).Where(cardSlot => cardSlot.Card.Info.IsOfTribe(Plugin.PlantShroom)).Count<CardSlot>();
+                           select cardSlot).Where(cardSlot => cardSlot.Card.Info.IsOfTribe(Plugin.PlantShroom)).Count();
             // Values are attack then health. Health stays 0 because the icon does not apply to
             // health.
             return new int[]{mushroomCount, 0};
